@@ -2,6 +2,7 @@
 // on Linux. A service is a file named after it, holding its status word, in the folder that the
 // environment variable SERVICES_DIR names.
 using System;
+using System.ComponentModel;
 using System.IO;
 
 namespace System.ServiceProcess
@@ -17,7 +18,7 @@ namespace System.ServiceProcess
         Paused = 7
     }
 
-    public class ServiceController
+    public class ServiceController : Component
     {
         readonly string file;
 

@@ -17,7 +17,7 @@ public class PlatformCheckTests
     [Theory]
     [InlineData("0x8086:0x0c00", "InstallIccService10.2CFDD368_C58E_46D4_AA4B_7860250A7CA9")]
     [InlineData("0x8086:0x0154", "InstallIccService8.2CFDD368_C58E_46D4_AA4B_7860250A7CA9")]
-    [InlineData("0x8086:0x0c00 0x8086:0x1904", null)]
+    [InlineData("0x8086:0x0c00 0x8086:0x1904", "InstallIccService11.2CFDD368_C58E_46D4_AA4B_7860250A7CA9")]
     [InlineData("0x1af4:0x0c00", null)]
     public void ScheduleIccProxyInstallSchedulesTheActionOfThePlatform(string devices, string action)
     {

@@ -18,13 +18,15 @@ namespace PlatformCheck
         {
             // If no service with this name exists, reading Status throws, and nothing here catches
             // it.
-            ServiceController xtu3Service = new ServiceController("XTU3SERVICE");
-            // Only a stopped service is started. A running or pending service returns Failure.
-            // Start does not wait for the service to reach Running.
-            if (xtu3Service.Status == ServiceControllerStatus.Stopped)
+            using (ServiceController xtu3Service = new ServiceController("XTU3SERVICE"))
             {
-                xtu3Service.Start();
-                return ActionResult.Success;
+                // Only a stopped service is started. A running or pending service returns Failure.
+                // Start does not wait for the service to reach Running.
+                if (xtu3Service.Status == ServiceControllerStatus.Stopped)
+                {
+                    xtu3Service.Start();
+                    return ActionResult.Success;
+                }
             }
 
             return ActionResult.Failure;
@@ -48,7 +50,6 @@ namespace PlatformCheck
 
                 var platformType = GetIccPlatformType(platformIdList, session);
 
-                // Version11 has no case of its own and takes the default branch with Unsupported.
                 switch (platformType)
                 {
                     case IccPlatformType.Version8:
@@ -60,6 +61,10 @@ namespace PlatformCheck
                     case IccPlatformType.Version10:
                         session.Log("Scheduling ICC Proxy Service v10 Install");
                         session.DoAction("InstallIccService10.2CFDD368_C58E_46D4_AA4B_7860250A7CA9");
+                        break;
+                    case IccPlatformType.Version11:
+                        session.Log("Scheduling ICC Proxy Service v11 Install");
+                        session.DoAction("InstallIccService11.2CFDD368_C58E_46D4_AA4B_7860250A7CA9");
                         break;
                     case IccPlatformType.Unsupported:
                     default:
