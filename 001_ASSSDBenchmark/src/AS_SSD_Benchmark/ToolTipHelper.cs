@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -11,7 +10,6 @@ namespace AS_SSD_Benchmark
         /// lifetime; controls sharing a Name share one ToolTip.
         /// </summary>
         static readonly Dictionary<string, ToolTip> tooltips = new Dictionary<string, ToolTip>();
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static ToolTip GetControlToolTip(string controlName)
         {
             // Lookup is case-sensitive and not thread-safe; call from the UI thread.
@@ -22,9 +20,7 @@ namespace AS_SSD_Benchmark
             return toolTip;
 
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static ToolTip GetControlToolTip(Control control) => GetControlToolTip(control.Name);
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void SetToolTip(Control control, string text) => GetControlToolTip(control).SetToolTip(control, text);
     }
 }

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using System;
 using System.Management;
 
@@ -7,7 +6,6 @@ namespace AS_SSD_Benchmark
     class Utils
     {
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static uint DecompressFolder(string path)
         {
             // WMI object paths need backslashes doubled, so C:\Data becomes C:\\Data inside the
